@@ -116,8 +116,8 @@ internal sealed class _SmallBasicProgram
                 // For i = 1 To 5
                 for (i = ((Microsoft.SmallBasic.Library.Primitive)(1)); (i <= ((Microsoft.SmallBasic.Library.Primitive)(5))); i = (i + 1))
                 {
-                    // str[n][i] = File.ReadLine("C:\\VELMERIO\\Small Basic\\Assignment\\SmallBasic\\File\\itemdata.txt", i)
-                    str = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.File.ReadLine(((Microsoft.SmallBasic.Library.Primitive)("C:\\\\VELMERIO\\\\Small Basic\\\\Assignment\\\\SmallBasic\\\\File\\\\itemdata.txt"))
+                    // str[n][i] = File.ReadLine("itemdata.txt", i)
+                    str = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.File.ReadLine(((Microsoft.SmallBasic.Library.Primitive)("itemdata.txt"))
                                     , i), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(str, n), i), str, n);
                     // length[n][i] = Text.GetLength(str[n][i])
                     length = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Text.GetLength(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(str, n), i))
@@ -129,8 +129,8 @@ internal sealed class _SmallBasicProgram
                 // For i = 1 To 8
                 for (i = ((Microsoft.SmallBasic.Library.Primitive)(1)); (i <= ((Microsoft.SmallBasic.Library.Primitive)(8))); i = (i + 1))
                 {
-                    // str[n][i] = File.ReadLine("C:\\VELMERIO\\Small Basic\\Assignment\\SmallBasic\\File\\salesdata.txt", i)
-                    str = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.File.ReadLine(((Microsoft.SmallBasic.Library.Primitive)("C:\\\\VELMERIO\\\\Small Basic\\\\Assignment\\\\SmallBasic\\\\File\\\\salesdata.txt"))
+                    // str[n][i] = File.ReadLine("salesdata.txt", i)
+                    str = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.File.ReadLine(((Microsoft.SmallBasic.Library.Primitive)("salesdata.txt"))
                                     , i), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(str, n), i), str, n);
                     // length[n][i] = Text.GetLength(str[n][i])
                     length = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Text.GetLength(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(str, n), i))
