@@ -272,7 +272,7 @@ internal sealed class _SmallBasicProgram
                 // If (k = 1) Then
                 if ((k == ((Microsoft.SmallBasic.Library.Primitive)(1))))
                 {
-                    // item[t][k] = linesp[counter][t]["ItemName"]
+                    // item[t]["ItemName"] = linesp[counter]
                     item = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(linesp, 
                                     counter), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(item, t), ((Microsoft.SmallBasic.Library.Primitive)("ItemName"))), item, t);
                 }
@@ -281,7 +281,7 @@ internal sealed class _SmallBasicProgram
                     // If k = 2 Then
                     if ((k == ((Microsoft.SmallBasic.Library.Primitive)(2))))
                     {
-                        // item[t][k] = linesp[counter][t]["ItemCode"]
+                        // item[t]["ItemCode"] = linesp[counter]
                         item = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(linesp, 
                                         counter), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(item, t), ((Microsoft.SmallBasic.Library.Primitive)("ItemCode"))), item, t);
                     }
@@ -290,7 +290,7 @@ internal sealed class _SmallBasicProgram
                         // If (k = 3) Then
                         if ((k == ((Microsoft.SmallBasic.Library.Primitive)(3))))
                         {
-                            // item[t][k] = linesp[counter][t]["StockQty"]
+                            // item[t]["StockQty"] = linesp[counter]
                             item = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(linesp, 
                                             counter), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(item, t), ((Microsoft.SmallBasic.Library.Primitive)("StockQty"))), item, t);
                         }
@@ -299,7 +299,7 @@ internal sealed class _SmallBasicProgram
                             // If (k = 4) Then
                             if ((k == ((Microsoft.SmallBasic.Library.Primitive)(4))))
                             {
-                                // item[t][k] = linesp[counter][t]["PriceUnit"]
+                                // item[t]["PriceUnit"] = linesp[counter]
                                 item = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(linesp, 
                                                 counter), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(item, t), ((Microsoft.SmallBasic.Library.Primitive)("PriceUnit"))), item, t);
                             }
@@ -349,7 +349,7 @@ internal sealed class _SmallBasicProgram
                 // If (k = 1) Then
                 if ((k == ((Microsoft.SmallBasic.Library.Primitive)(1))))
                 {
-                    // sales[t][k] = linesp1[flag][t]["SalesDate"]
+                    // sales[t]["SalesDate"] = linesp1[flag]
                     sales = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(linesp1, 
                                     flag), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(sales, t), ((Microsoft.SmallBasic.Library.Primitive)("SalesDate"))), sales, t);
                 }
@@ -358,7 +358,7 @@ internal sealed class _SmallBasicProgram
                     // If k = 2 Then
                     if ((k == ((Microsoft.SmallBasic.Library.Primitive)(2))))
                     {
-                        // sales[t][k] = linesp1[flag][t]["ItemCode"]
+                        // sales[t]["ItemCode"] = linesp1[flag]
                         sales = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(linesp1, 
                                         flag), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(sales, t), ((Microsoft.SmallBasic.Library.Primitive)("ItemCode"))), sales, t);
                     }
@@ -367,7 +367,7 @@ internal sealed class _SmallBasicProgram
                         // If (k = 3) Then
                         if ((k == ((Microsoft.SmallBasic.Library.Primitive)(3))))
                         {
-                            // sales[t][k] = linesp1[flag][t]["SalesQty"]
+                            // sales[t]["SalesQty"] = linesp1[flag]
                             sales = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(linesp1, 
                                             flag), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(sales, t), ((Microsoft.SmallBasic.Library.Primitive)("SalesQty"))), sales, t);
                         }
