@@ -410,8 +410,7 @@ internal sealed class _SmallBasicProgram
     /// Compares every sales row with every item row, 8 times 5 gives 40 checks. A line with both
     /// codes is printed each time the codes are equal. A warning is printed when the sold quantity
     /// is more than a tenth of the stock. Example: stock 50 gives a limit of 5, so a quantity of 6
-    /// warns and 5 does not. The limit can be a fraction: stock 45 gives 4.5, so 5 warns. The loop
-    /// condition's test of 1 &lt; 0 is always false, so the i &lt;= 5 branch is the one used. The
+    /// warns and 5 does not. The limit can be a fraction: stock 45 gives 4.5, so 5 warns. The
     /// shared i and j are overwritten here, so nothing that runs after this call may depend on
     /// their earlier values. ReadNumber only serves to wait for the user, and its value goes
     /// unused.
@@ -426,7 +425,7 @@ internal sealed class _SmallBasicProgram
         for (j = ((Microsoft.SmallBasic.Library.Primitive)(1)); (j <= ((Microsoft.SmallBasic.Library.Primitive)(8))); j = (j + 1))
         {
             // For i = 1 To 5
-            for (i = ((Microsoft.SmallBasic.Library.Primitive)(1)); ((Microsoft.SmallBasic.Library.Primitive)(1) < ((Microsoft.SmallBasic.Library.Primitive)(0))) ? (i >= ((Microsoft.SmallBasic.Library.Primitive)(5))) : (i <= ((Microsoft.SmallBasic.Library.Primitive)(5))); i = (i + 1))
+            for (i = ((Microsoft.SmallBasic.Library.Primitive)(1)); (i <= ((Microsoft.SmallBasic.Library.Primitive)(5))); i = (i + 1))
             {
                 // If (sales[j]["itemcode"] = item[i]["itemCode"]) Then
                 if ((Microsoft.SmallBasic.Library.Primitive.GetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(sales, 
