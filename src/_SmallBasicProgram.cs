@@ -87,7 +87,7 @@ internal sealed class _SmallBasicProgram
     /// <summary>
     /// Running index into linesp1 while sales is filled, moving forward 3 per sales row.
     /// </summary>
-    private static Microsoft.SmallBasic.Library.Primitive flag;
+    private static Microsoft.SmallBasic.Library.Primitive salescounter;
     
     /// <summary>
     /// Sales rows keyed 1 to 8, with the columns read by name: SalesDate, ItemCode, SalesQty.
@@ -336,8 +336,8 @@ internal sealed class _SmallBasicProgram
         Microsoft.SmallBasic.Library.TextWindow.WriteLine(((Microsoft.SmallBasic.Library.Primitive)("*************************************************************************")));
         // TextWindow.WriteLine(" ")
         Microsoft.SmallBasic.Library.TextWindow.WriteLine(((Microsoft.SmallBasic.Library.Primitive)(" ")));
-        // flag = 1
-        flag = ((Microsoft.SmallBasic.Library.Primitive)(1));
+        // salescounter = 1
+        salescounter = ((Microsoft.SmallBasic.Library.Primitive)(1));
         // t = 1
         t = ((Microsoft.SmallBasic.Library.Primitive)(1));
         // While ((t <= 8))
@@ -349,32 +349,32 @@ internal sealed class _SmallBasicProgram
                 // If (k = 1) Then
                 if ((k == ((Microsoft.SmallBasic.Library.Primitive)(1))))
                 {
-                    // sales[t]["SalesDate"] = linesp1[flag]
+                    // sales[t]["SalesDate"] = linesp1[salescounter]
                     sales = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(linesp1, 
-                                    flag), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(sales, t), ((Microsoft.SmallBasic.Library.Primitive)("SalesDate"))), sales, t);
+                                    salescounter), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(sales, t), ((Microsoft.SmallBasic.Library.Primitive)("SalesDate"))), sales, t);
                 }
                 else
                 {
                     // If k = 2 Then
                     if ((k == ((Microsoft.SmallBasic.Library.Primitive)(2))))
                     {
-                        // sales[t]["ItemCode"] = linesp1[flag]
+                        // sales[t]["ItemCode"] = linesp1[salescounter]
                         sales = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(linesp1, 
-                                        flag), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(sales, t), ((Microsoft.SmallBasic.Library.Primitive)("ItemCode"))), sales, t);
+                                        salescounter), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(sales, t), ((Microsoft.SmallBasic.Library.Primitive)("ItemCode"))), sales, t);
                     }
                     else
                     {
                         // If (k = 3) Then
                         if ((k == ((Microsoft.SmallBasic.Library.Primitive)(3))))
                         {
-                            // sales[t]["SalesQty"] = linesp1[flag]
+                            // sales[t]["SalesQty"] = linesp1[salescounter]
                             sales = Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.SetArrayValue(Microsoft.SmallBasic.Library.Primitive.GetArrayValue(linesp1, 
-                                            flag), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(sales, t), ((Microsoft.SmallBasic.Library.Primitive)("SalesQty"))), sales, t);
+                                            salescounter), Microsoft.SmallBasic.Library.Primitive.GetArrayValue(sales, t), ((Microsoft.SmallBasic.Library.Primitive)("SalesQty"))), sales, t);
                         }
                     }
                 }
-                // flag = flag + 1
-                flag = (flag + 1);
+                // salescounter = salescounter + 1
+                salescounter = (salescounter + 1);
             }
             // t = t + 1
             t = (t + 1);
